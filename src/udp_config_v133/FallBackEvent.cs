@@ -1,0 +1,3 @@
+namespace udpconfig {
+    public delegate void FallBackEvent(IpInputBox box, int flag);
+}
