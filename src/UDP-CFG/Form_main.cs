@@ -2631,7 +2631,14 @@ namespace udpconfig
 
         private void DebugLine(string str, bool err = false, int size=10)
         {
+            int start = this.richTextBoxDebug.Text.Length;
             this.richTextBoxDebug.AppendText(str + "\r\n");
+            if (err)
+            {
+                this.richTextBoxDebug.Select(start, str.Length);
+                this.richTextBoxDebug.SelectionColor = System.Drawing.Color.Red;
+                this.richTextBoxDebug.SelectionFont = new System.Drawing.Font(this.richTextBoxDebug.Font.FontFamily, size);
+            }
             this.richTextBoxDebug.Select(this.richTextBoxDebug.Text.Length, 0);
             this.richTextBoxDebug.ScrollToCaret();
         }

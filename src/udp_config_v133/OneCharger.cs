@@ -44,7 +44,7 @@ namespace udpconfig
         public string resumeTemp = "";
         public string debug = "";
         public string tZone = "";
-        public string PSwap = "";
+        public string PSwap = "0";
         public string fwVer = "";
         public string KEY1 = "0";
         public string KEY2 = "0";
