@@ -45,6 +45,23 @@ sealed class FormDriver : IDisposable
         return c is CheckBox ? ((CheckBox)c).Checked : ((RadioButton)c).Checked;
     }
 
+    public void AssertTexts(params string[] namesAndTexts)
+    {
+        for (int i = 0; i < namesAndTexts.Length; i += 2)
+        {
+            Assert.Equal(namesAndTexts[i] + "=" + namesAndTexts[i + 1], namesAndTexts[i] + "=" + this.Text(namesAndTexts[i]));
+        }
+    }
+
+    // the names of the ticked check boxes and radio buttons inside a container
+    public string Ticked(string container)
+    {
+        return string.Join(",", this.Find<Control>(container).Controls.Cast<Control>()
+            .SelectMany(c => c is GroupBox ? c.Controls.Cast<Control>() : new[] { c })
+            .Where(c => (c as CheckBox)?.Checked == true || (c as RadioButton)?.Checked == true)
+            .Select(c => c.Name).OrderBy(n => n, StringComparer.Ordinal));
+    }
+
     public IpInputBox[] IpBoxes(string group)
     {
         return this.Find<Control>(group).Controls.OfType<IpInputBox>().ToArray();
