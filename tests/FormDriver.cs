@@ -107,10 +107,11 @@ sealed class FormDriver : IDisposable
     public UdpClient Announce(object json, UdpClient charger = null)
     {
         charger = charger ?? new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
-        int waits = this.Log.Split(new[] { "Waiting[" }, StringSplitOptions.None).Length;
+        Func<int> waits = () => this.Log.Split(new[] { "Waiting[" }, StringSplitOptions.None).Length;
+        int before = waits();
         byte[] data = Encoding.UTF8.GetBytes(json.ToString());
         charger.Send(data, data.Length, new IPEndPoint(IPAddress.Loopback, 23455));
-        PumpUntil(() => this.Log.Split(new[] { "Waiting[" }, StringSplitOptions.None).Length > waits);
+        PumpUntil(() => waits() > before);
         return charger;
     }
 

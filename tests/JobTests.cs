@@ -147,10 +147,10 @@ public class JobTests
         using (UdpClient charger = ui.Announce(FormDriver.Sample("charger-new.json")))
         {
             Label hidden = ui.Find<Label>("labelHideFac");
+            System.Reflection.MethodInfo click = typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
             for (int i = 0; i < 11; i++)
             {
-                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(hidden, new object[] { System.EventArgs.Empty });
+                click.Invoke(hidden, new object[] { System.EventArgs.Empty });
             }
             ui.AssertWarning("工厂模式");
             ui.AssertWarning("Waiting[0] ...", false);
