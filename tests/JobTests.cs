@@ -21,8 +21,11 @@ public class JobTests
     public void NewFormat_Discovered_FillsEveryTab()
     {
         using (FormDriver ui = new FormDriver())
-        using (UdpClient charger = ui.Announce(FormDriver.Sample("charger-new.json")))
+        using (UdpClient charger = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
         {
+            byte[] notJson = System.Text.Encoding.UTF8.GetBytes("hello");
+            charger.Send(notJson, notJson.Length, new IPEndPoint(IPAddress.Loopback, 23455));
+            ui.Announce(FormDriver.Sample("charger-new.json"), charger);
             int port = FormDriver.Port(charger);
             Assert.Equal(new[] { "[127.0.0.1:" + port + "][OBX2020060001]" }, ui.Chargers.Items.Cast<string>());
             Assert.Equal(0, ui.Chargers.SelectedIndex);

@@ -45,11 +45,15 @@ public class RuleTests
     public void SetJson_WiFi_MasksItsPasswordInTheLog()
     {
         string log;
-        JObject sent = Set(s => { }, ui => ui.Find<RadioButton>("radioButtonWiFi").Checked = true, out log);
+        JObject sent = Set(s => { }, ui =>
+        {
+            ui.Find<RadioButton>("radioButtonWiFi").Checked = true;
+            ui.Find<TextBox>("textBoxWiFiPassword").Text = "wifi\"se\\cret";
+        }, out log);
         Assert.Equal(Head + "SSID,wPwd,dns,sPort,sDomain,dnsIP," + Tail, Names(sent));
-        Assert.Equal("2|HomeWiFi|wifi-secret", string.Join("|", sent["Conn"], sent["SSID"], sent["wPwd"]));
+        Assert.Equal("2|HomeWiFi|wifi\"se\\cret", string.Join("|", sent["Conn"], sent["SSID"], sent["wPwd"]));
         Assert.Contains("\"SSID\":\"HomeWiFi\",\"wPwd\":\"***\"", log);
-        Assert.DoesNotContain("\"wPwd\":\"wifi-secret\"", log);
+        Assert.DoesNotContain("se\\", log);
     }
 
     [Fact]
@@ -115,6 +119,7 @@ public class RuleTests
     [InlineData("radioButtonL1L1", null, null, "Phase Swap: L1 Output Conflict")]
     [InlineData("radioButtonL2L2", null, null, "Phase Swap: L2 Output Conflict")]
     [InlineData("radioButtonL1L3", null, null, "Phase Swap: L3 Output Conflict")]
+    [InlineData("radioButtonL3L3", null, null, "Phase Swap: L3 Output Conflict")]
     [InlineData(null, "remoteIpBox", "127.0..1", "remoteIpBox[127.0..1] is invalid")]
     [InlineData(null, "textBoxRemotePort", "0", "textBoxRemotePort[0] value too large")]
     [InlineData(null, "textBoxRemotePort", "x", "textBoxRemotePort[x] is invalid")]

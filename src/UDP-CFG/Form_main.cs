@@ -1,3 +1,4 @@
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
@@ -1818,7 +1819,7 @@ namespace udpconfig
             textBoxLimitAmpere.Text             = "";
             textBoxResumeTemp.Text              = "";
             textBoxStopCurrent.Text             = "";
-            textBoxLimitAmpere.Text             = "";
+            textBoxMaxCurr.Text                 = "";
 
             comboBoxDebugLevel.SelectedIndex    = 2;
 
@@ -1844,6 +1845,7 @@ namespace udpconfig
             CheckBox key33 = checkBoxKEY33;
             checkBoxKEY34.Checked = checkBoxKEY35.Checked = key33.Checked = key32.Checked = key31.Checked = key30.Checked = false;
             checkBoxLCD_IDEL_ONRF.Checked = checkBoxSmart_DURATION_STOP.Checked = checkBoxPLUG_CHARGE.Checked = false;
+            checkBoxRFBigEndian.Checked = checkBoxTouchScreen.Checked = checkBoxEngineering.Checked = false;
 
             buttonConfig.Enabled = false;
             remoteIpBox.IpAddress = "0.0.0.0";
@@ -2099,12 +2101,21 @@ namespace udpconfig
             {
                 clinetEndPoint = new IPEndPoint(IPAddress.Any, 0);
                 int recvTimes = 0;
+                JObject recvObj = null;
                 do
                 {
                     recvTimes = m_pointSock.ReceiveFrom(recvData, ref clinetEndPoint);
                     rtnStr = Encoding.UTF8.GetString(recvData, 0, recvTimes);
+                    try
+                    {
+                        recvObj = JObject.Parse(rtnStr);
+                    }
+                    catch (JsonReaderException)
+                    {
+                        recvObj = null;
+                    }
                 }
-                while (JObject.Parse(rtnStr) == null);
+                while (recvObj == null);
 
                 this.Invoke(callBack, new object[] { clinetEndPoint, rtnStr });
             }
@@ -2216,7 +2227,7 @@ namespace udpconfig
                 try
                 {
                     int serverPort = int.Parse(this.textBoxserverPort.Text);
-                    if (serverPort >= 65536)
+                    if (serverPort < 0 || serverPort >= 65536)
                     {
                         MessageBox.Show("serverPort[" + serverPort.ToString() + "] is invalid, (0-65535)");
                         return false;
@@ -2332,25 +2343,25 @@ namespace udpconfig
                 return false;
             }
 
-            if (this.radioButtonL1L1.Checked)
+            if (this.radioButtonL1L1.Checked || this.radioButtonL2L1.Checked)
             {
-                if (this.radioButtonL2L1.Checked || this.radioButtonL3L1.Checked)
+                if ((this.radioButtonL1L1.Checked && this.radioButtonL2L1.Checked) || this.radioButtonL3L1.Checked)
                 {
                     MessageBox.Show("Phase Swap: L1 Output Conflict");
                     return false;
                 }
             }
-            if (this.radioButtonL1L2.Checked)
+            if (this.radioButtonL1L2.Checked || this.radioButtonL2L2.Checked)
             {
-                if (this.radioButtonL2L2.Checked || this.radioButtonL3L2.Checked)
+                if ((this.radioButtonL1L2.Checked && this.radioButtonL2L2.Checked) || this.radioButtonL3L2.Checked)
                 {
                     MessageBox.Show("Phase Swap: L2 Output Conflict");
                     return false;
                 }
             }
-            if (this.radioButtonL1L3.Checked)
+            if (this.radioButtonL1L3.Checked || this.radioButtonL2L3.Checked)
             {
-                if (this.radioButtonL2L3.Checked || this.radioButtonL3L3.Checked)
+                if ((this.radioButtonL1L3.Checked && this.radioButtonL2L3.Checked) || this.radioButtonL3L3.Checked)
                 {
                     MessageBox.Show("Phase Swap: L3 Output Conflict");
                     return false;
@@ -2471,12 +2482,12 @@ namespace udpconfig
             sendStr = "{";
             if (this.editingCharger.oldVersion)
             {
-                sendStr = sendStr + "\"chargePointSerialNumber\":\"" + this.textBoxchargePointSerialNumber.Text + "\",";
-                sendStr = sendStr + "\"chargePointModel\":\"" + this.textBoxchargePointModel.Text + "\",";
-                sendStr = sendStr + "\"chargePointVendor\":\"" + this.textBoxchargePointVendor.Text + "\",";
-                sendStr = sendStr + "\"chargepointIdentity\":\"" + this.textBoxchargepointIdentity.Text + "\",";
+                sendStr = sendStr + "\"chargePointSerialNumber\":" + JsonConvert.ToString(this.textBoxchargePointSerialNumber.Text) + ",";
+                sendStr = sendStr + "\"chargePointModel\":" + JsonConvert.ToString(this.textBoxchargePointModel.Text) + ",";
+                sendStr = sendStr + "\"chargePointVendor\":" + JsonConvert.ToString(this.textBoxchargePointVendor.Text) + ",";
+                sendStr = sendStr + "\"chargepointIdentity\":" + JsonConvert.ToString(this.textBoxchargepointIdentity.Text) + ",";
 
-                sendStr = sendStr + "\"serverURL\":\"" + this.textBoxserverURL.Text + "\",";
+                sendStr = sendStr + "\"serverURL\":" + JsonConvert.ToString(this.textBoxserverURL.Text) + ",";
                 if (!this.radioButtonNoConn.Checked)
                 {
                     if (radioButtonEthernet.Checked)
@@ -2494,7 +2505,7 @@ namespace udpconfig
                     sendStr = sendStr + "\"serverPort\":\"" + this.textBoxserverPort.Text + "\",";
                     if (this.checkBoxDNS.Checked)
                     {
-                        sendStr = sendStr + "\"serverdomain\":\"" + this.textBoxserverdomain.Text + "\",";
+                        sendStr = sendStr + "\"serverdomain\":" + JsonConvert.ToString(this.textBoxserverdomain.Text) + ",";
                     }
                     else
                     {
@@ -2510,15 +2521,15 @@ namespace udpconfig
             }
             else
             {
-                sendStr = sendStr + "\"PSN\":\"" + this.textBoxchargePointSerialNumber.Text + "\",";
-                sendStr = sendStr + "\"Model\":\"" + this.textBoxchargePointModel.Text + "\",";
-                sendStr = sendStr + "\"Vend\":\"" + this.textBoxchargePointVendor.Text + "\",";
+                sendStr = sendStr + "\"PSN\":" + JsonConvert.ToString(this.textBoxchargePointSerialNumber.Text) + ",";
+                sendStr = sendStr + "\"Model\":" + JsonConvert.ToString(this.textBoxchargePointModel.Text) + ",";
+                sendStr = sendStr + "\"Vend\":" + JsonConvert.ToString(this.textBoxchargePointVendor.Text) + ",";
 
                 sendStr = sendStr + "\"QR\":\"" + this.textBoxQRCode.Text + "\",";
-                sendStr = sendStr + "\"QRPrefix\":\"" + this.textBoxQRPrefix.Text + "\",";
+                sendStr = sendStr + "\"QRPrefix\":" + JsonConvert.ToString(this.textBoxQRPrefix.Text) + ",";
 
-                sendStr = sendStr + "\"Id\":\"" + this.textBoxchargepointIdentity.Text + "\",";
-                sendStr = sendStr + "\"sURL\":\"" + this.textBoxserverURL.Text + "\",";
+                sendStr = sendStr + "\"Id\":" + JsonConvert.ToString(this.textBoxchargepointIdentity.Text) + ",";
+                sendStr = sendStr + "\"sURL\":" + JsonConvert.ToString(this.textBoxserverURL.Text) + ",";
                 if (this.radioButtonNoConn.Checked)
                 {
                     sendStr = sendStr + "\"Conn\":\"0" + "\",";
@@ -2539,23 +2550,23 @@ namespace udpconfig
                     else if(radioButtonWiFi.Checked)
                     {
                         sendStr = sendStr + "\"Conn\":\"2" + "\",";
-                        sendStr = sendStr + "\"SSID\":\"" + this.textBoxWiFiSSID.Text + "\",";
-                        sendStr = sendStr + "\"wPwd\":\"" + this.textBoxWiFiPassword.Text + "\",";
+                        sendStr = sendStr + "\"SSID\":" + JsonConvert.ToString(this.textBoxWiFiSSID.Text) + ",";
+                        sendStr = sendStr + "\"wPwd\":" + JsonConvert.ToString(this.textBoxWiFiPassword.Text) + ",";
                     }
                     else if (radioButton4G.Checked)
                     {
                         sendStr = sendStr + "\"Conn\":\"3" + "\",";
-                        sendStr = sendStr + "\"APN\":\"" + this.textBox4GAPN.Text + "\",";
-                        sendStr = sendStr + "\"Dial\":\"" + this.textBox4GDial.Text + "\",";
-                        sendStr = sendStr + "\"lUser\":\"" + this.textBox4GUserName.Text + "\",";
-                        sendStr = sendStr + "\"lPwd\":\"" + this.textBox4GPassword.Text + "\",";
+                        sendStr = sendStr + "\"APN\":" + JsonConvert.ToString(this.textBox4GAPN.Text) + ",";
+                        sendStr = sendStr + "\"Dial\":" + JsonConvert.ToString(this.textBox4GDial.Text) + ",";
+                        sendStr = sendStr + "\"lUser\":" + JsonConvert.ToString(this.textBox4GUserName.Text) + ",";
+                        sendStr = sendStr + "\"lPwd\":" + JsonConvert.ToString(this.textBox4GPassword.Text) + ",";
                     }
 
                     sendStr = sendStr + "\"dns\":\"" + (this.checkBoxDNS.Checked ? "1" : "0") + "\",";
                     sendStr = sendStr + "\"sPort\":\"" + this.textBoxserverPort.Text + "\",";
                     if (this.checkBoxDNS.Checked)
                     {
-                        sendStr = sendStr + "\"sDomain\":\"" + this.textBoxserverdomain.Text + "\",";
+                        sendStr = sendStr + "\"sDomain\":" + JsonConvert.ToString(this.textBoxserverdomain.Text) + ",";
                     }
                     else
                     {
@@ -2592,11 +2603,11 @@ namespace udpconfig
             
             sendStr = sendStr.Substring(0, sendStr.Length - 1) + "}";
             
-            string logStr = sendStr.Replace("\"wPwd\":\"" + this.textBoxWiFiPassword.Text + "\"", "\"wPwd\":\"***\"")
-                                   .Replace("\"lPwd\":\"" + this.textBox4GPassword.Text + "\"", "\"lPwd\":\"***\"");
+            string logStr = sendStr.Replace("\"wPwd\":" + JsonConvert.ToString(this.textBoxWiFiPassword.Text), "\"wPwd\":\"***\"")
+                                   .Replace("\"lPwd\":" + JsonConvert.ToString(this.textBox4GPassword.Text), "\"lPwd\":\"***\"");
             DebugLine(logStr);
             StoreConfigFile(textBoxchargePointSerialNumber.Text, sendStr);
-            byte[] sendData = Encoding.ASCII.GetBytes(sendStr);
+            byte[] sendData = Encoding.UTF8.GetBytes(sendStr);
             IPEndPoint remoteEP = (IPEndPoint)editingCharger.endPoint;
             
             if (remoteEP.Address.ToString() != this.remoteIpBox.IpAddress
@@ -2726,7 +2737,7 @@ namespace udpconfig
         private void listBoxChargers_SelectedIndexChanged(object sender, EventArgs e)
         {
             int val = this.listBoxChargers.SelectedIndex;
-            if (selectIdx == val && editingCharger != null && editingCharger.Name().Equals(chargerList[val].Name()))
+            if (val < 0 || (selectIdx == val && editingCharger != null && editingCharger.Name().Equals(chargerList[val].Name())))
             {
                 return;
             }
