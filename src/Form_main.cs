@@ -1829,21 +1829,9 @@ namespace udpconfig
             radioButtonL2L1.Checked = radioButtonL2L2.Checked = radioButtonL2L3.Checked = false;
             radioButtonL3L1.Checked = radioButtonL3L2.Checked = radioButtonL3L3.Checked = false;
 
-            CheckBox key10 = checkBoxKEY10;
-            CheckBox key11 = checkBoxKEY11;
-            CheckBox key12 = checkBoxKEY12;
-            CheckBox key13 = checkBoxKEY13;
-            checkBoxKEY14.Checked = checkBoxKEY15.Checked = key13.Checked = key12.Checked = key11.Checked = key10.Checked = false;
-            CheckBox key20 = checkBoxKEY20;
-            CheckBox key21 = checkBoxKEY21;
-            CheckBox key22 = checkBoxKEY22;
-            CheckBox key23 = checkBoxKEY23;
-            checkBoxKEY24.Checked = checkBoxKEY25.Checked = key23.Checked = key22.Checked = key21.Checked = key20.Checked = false;
-            CheckBox key30 = checkBoxKEY30;
-            CheckBox key31 = checkBoxKEY31;
-            CheckBox key32 = checkBoxKEY32;
-            CheckBox key33 = checkBoxKEY33;
-            checkBoxKEY34.Checked = checkBoxKEY35.Checked = key33.Checked = key32.Checked = key31.Checked = key30.Checked = false;
+            checkBoxKEY14.Checked = checkBoxKEY15.Checked = checkBoxKEY13.Checked = checkBoxKEY12.Checked = checkBoxKEY11.Checked = checkBoxKEY10.Checked = false;
+            checkBoxKEY24.Checked = checkBoxKEY25.Checked = checkBoxKEY23.Checked = checkBoxKEY22.Checked = checkBoxKEY21.Checked = checkBoxKEY20.Checked = false;
+            checkBoxKEY34.Checked = checkBoxKEY35.Checked = checkBoxKEY33.Checked = checkBoxKEY32.Checked = checkBoxKEY31.Checked = checkBoxKEY30.Checked = false;
             checkBoxLCD_IDEL_ONRF.Checked = checkBoxSmart_DURATION_STOP.Checked = checkBoxPLUG_CHARGE.Checked = false;
             checkBoxRFBigEndian.Checked = checkBoxTouchScreen.Checked = checkBoxEngineering.Checked = false;
 
