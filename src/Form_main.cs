@@ -2520,13 +2520,13 @@ namespace udpconfig
                 sendStr = sendStr + "\"sURL\":" + JsonConvert.ToString(this.textBoxserverURL.Text) + ",";
                 if (this.radioButtonNoConn.Checked)
                 {
-                    sendStr = sendStr + "\"Conn\":\"0" + "\",";
+                    sendStr = sendStr + "\"Conn\":\"0\",";
                 }
                 else 
                 {
                     if (radioButtonEthernet.Checked)
                     {
-                        sendStr = sendStr + "\"Conn\":\"1" + "\",";
+                        sendStr = sendStr + "\"Conn\":\"1\",";
                         sendStr = sendStr + "\"dhcp\":\"" + (this.checkBoxDHCP.Checked ? "1" : "0") + "\",";
                         if (!this.checkBoxDHCP.Checked)
                         {
@@ -2537,13 +2537,13 @@ namespace udpconfig
                     }
                     else if(radioButtonWiFi.Checked)
                     {
-                        sendStr = sendStr + "\"Conn\":\"2" + "\",";
+                        sendStr = sendStr + "\"Conn\":\"2\",";
                         sendStr = sendStr + "\"SSID\":" + JsonConvert.ToString(this.textBoxWiFiSSID.Text) + ",";
                         sendStr = sendStr + "\"wPwd\":" + JsonConvert.ToString(this.textBoxWiFiPassword.Text) + ",";
                     }
                     else if (radioButton4G.Checked)
                     {
-                        sendStr = sendStr + "\"Conn\":\"3" + "\",";
+                        sendStr = sendStr + "\"Conn\":\"3\",";
                         sendStr = sendStr + "\"APN\":" + JsonConvert.ToString(this.textBox4GAPN.Text) + ",";
                         sendStr = sendStr + "\"Dial\":" + JsonConvert.ToString(this.textBox4GDial.Text) + ",";
                         sendStr = sendStr + "\"lUser\":" + JsonConvert.ToString(this.textBox4GUserName.Text) + ",";
