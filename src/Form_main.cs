@@ -1729,14 +1729,14 @@ namespace udpconfig
         }
         private string TimezoneName(int v)
         {
-            string[] c = { "00", "15", "30", "45" };
+            string[] minutes = { "00", "15", "30", "45" };
 
             if (v == 48)
                 return "UTC";
             else if (v < 48)
-                return "UTC -" + ((48 - v) / 4).ToString() + ":" + c[(48 - v) & 0x03];
+                return "UTC -" + ((48 - v) / 4).ToString() + ":" + minutes[(48 - v) & 0x03];
             else
-                return "UTC +" + ((v - 48) / 4).ToString() + ":" + c[(v - 48) & 0x03];
+                return "UTC +" + ((v - 48) / 4).ToString() + ":" + minutes[(v - 48) & 0x03];
         }
         private void FormMain_Load(object sender, EventArgs e)
         {
@@ -2082,18 +2082,18 @@ namespace udpconfig
         private void ThreadPoint(object c)
         {
             ThreadCallBackDelegate callBack = c as ThreadCallBackDelegate;
-            EndPoint clinetEndPoint = null;
+            EndPoint clientEndPoint = null;
             string rtnStr = null;
             byte[] recvData = new byte[2048];
             try
             {
-                clinetEndPoint = new IPEndPoint(IPAddress.Any, 0);
-                int recvTimes = 0;
+                clientEndPoint = new IPEndPoint(IPAddress.Any, 0);
+                int recvLength = 0;
                 JObject recvObj = null;
                 do
                 {
-                    recvTimes = m_pointSock.ReceiveFrom(recvData, ref clinetEndPoint);
-                    rtnStr = Encoding.UTF8.GetString(recvData, 0, recvTimes);
+                    recvLength = m_pointSock.ReceiveFrom(recvData, ref clientEndPoint);
+                    rtnStr = Encoding.UTF8.GetString(recvData, 0, recvLength);
                     try
                     {
                         recvObj = JObject.Parse(rtnStr);
@@ -2105,7 +2105,7 @@ namespace udpconfig
                 }
                 while (recvObj == null);
 
-                this.Invoke(callBack, new object[] { clinetEndPoint, rtnStr });
+                this.Invoke(callBack, new object[] { clientEndPoint, rtnStr });
             }
             catch
             {
@@ -2227,13 +2227,13 @@ namespace udpconfig
                     return false;
                 }
             }
-            int power;
+            int stopTemp;
             try
             {
-                power = int.Parse(textBoxStopHighTemp.Text);
-                if (power < 45 || power > 128)
+                stopTemp = int.Parse(textBoxStopHighTemp.Text);
+                if (stopTemp < 45 || stopTemp > 128)
                 {
-                    MessageBox.Show("textBoxStopHighTemp[" + power.ToString() + "] is invalid, (45-128)");
+                    MessageBox.Show("textBoxStopHighTemp[" + stopTemp.ToString() + "] is invalid, (45-128)");
                     return false;
                 }
             }
@@ -2294,19 +2294,19 @@ namespace udpconfig
                     MessageBox.Show("textBoxResumeTemp[" + resTemp.ToString() + "] MUST be less than textBoxHalfHighTemp[" + phTemp.ToString() + "]");
                     return false;
                 }
-                if (phTemp >= power)
+                if (phTemp >= stopTemp)
                 {
-                    MessageBox.Show("textBoxHalfHighTemp[" + phTemp.ToString() + "] MUST be less than textBoxStopHighTemp[" + power.ToString() + "]");
+                    MessageBox.Show("textBoxHalfHighTemp[" + phTemp.ToString() + "] MUST be less than textBoxStopHighTemp[" + stopTemp.ToString() + "]");
                     return false;
                 }
             }
 
             try
             {
-                int currOutLimit = int.Parse(this.textBoxStopCurrent.Text);
-                if (currOutLimit < 0 || currOutLimit > 6)
+                int stopCurr = int.Parse(this.textBoxStopCurrent.Text);
+                if (stopCurr < 0 || stopCurr > 6)
                 {
-                    MessageBox.Show("textBoxStopCurrent[" + currOutLimit.ToString() + "] is invalid, (0-6)");
+                    MessageBox.Show("textBoxStopCurrent[" + stopCurr.ToString() + "] is invalid, (0-6)");
                     return false;
                 }
             }
