@@ -2367,7 +2367,7 @@ namespace udpconfig
             try
             {
                 int remotePort = int.Parse(textBoxRemotePort.Text);
-                if (remotePort > 65535 || remotePort <= 0)
+                if (remotePort > IPEndPoint.MaxPort || remotePort <= 0)
                 {
                     MessageBox.Show("textBoxRemotePort[" + this.textBoxRemotePort.Text + "] value too large");
                     return false;
@@ -2705,7 +2705,7 @@ namespace udpconfig
             if (this.facMode)
                 return;
 
-            long newms = (System.DateTime.Now.Ticks / 10000);
+            long newms = System.DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond;
             if (newms - lastms > 500)
             {
                 fac_count = 0;
