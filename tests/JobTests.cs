@@ -8,7 +8,7 @@ using Newtonsoft.Json.Linq;
 using udpconfig;
 using Xunit;
 
-// One test a job of shared/JOBS.md, through FormMain with a UDP socket playing the charger.
+// One test for each thing a user does with the tool, through FormMain with a UDP socket playing the charger.
 public class JobTests
 {
     const string NewSampleSent = "{\"PSN\":\"OBX2020060001\",\"Model\":\"AC22\",\"Vend\":\"ObvaBex\",\"QR\":\"12345\",\"QRPrefix\":\"https://qr.example.com/\","

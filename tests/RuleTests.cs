@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
-// The rules the jobs rest on: the JSON "Set to Charger" builds, the bit fields, and CheckValid's refusals.
+// The rules behind JobTests: the JSON "Set to Charger" builds, the bit fields, and CheckValid's refusals.
 public class RuleTests
 {
     const string Head = "PSN,Model,Vend,QR,QRPrefix,Id,sURL,Conn,";
